@@ -1,0 +1,23 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class ExitButton : MonoBehaviour
+{
+    public AudioClip hover;
+
+    /// <summary>
+    /// Runs every frame while the cursor is over this collider.
+    /// </summary>
+    public void OnMouseOver()
+    {
+        audio.Play();
+    }
+
+    public void OnMouseDown()
+    {
+        // Quits only when attached to the object named ButtonExit.
+        if (name == "ButtonExit")
+            Application.Quit();
+    }
+}
