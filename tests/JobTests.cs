@@ -1,0 +1,45 @@
+using System.Numerics;
+using UnityEngine;
+using Xunit;
+using static Program;
+
+public class JobTests
+{
+    [Fact]
+    public void SkullLaughsUnderTheCursor()
+    {
+        var skull = Add<SkullSound>("Skull");
+        skull.OnMouseOver();
+        Assert.True(skull.audio.isPlaying);
+    }
+
+    [Fact]
+    public void ButtonsClickOnlyOnTheirOwnObject()
+    {
+        Add<StartButton>("ButtonHelp").OnMouseDown();
+        Add<HelpScript>("ButtonExit").OnMouseDown();
+        Add<ExitButton>("ButtonStart").OnMouseDown();
+        Assert.Null(Application.loadedLevelName);
+        Assert.False(Application.quit);
+        Add<StartButton>("ButtonStart").OnMouseDown();
+        Assert.Equal("NewGame", Application.loadedLevelName);
+        Add<HelpScript>("ButtonHelp").OnMouseDown();
+        Assert.Equal("Help", Application.loadedLevelName);
+        Add<ExitButton>("ButtonExit").OnMouseDown();
+        Assert.True(Application.quit);
+    }
+
+    [Fact]
+    public void NightmareTurnsToPlayerOneAndWalksAtMoveSpeed()
+    {
+        new GameObject("Player") { tag = "PlayerOne" }.transform.position = new Vector3(0, 0, -20);
+        var enemy = Add<nightmare>("Nightmare");
+        enemy.Awake();
+        enemy.Start();
+        // Turns fully (t clamped to 1), walks 1.5 units a frame.
+        Time.deltaTime = 0.5f;
+        for (int i = 0; i < 4; i++)
+            enemy.Update();
+        Assert.True(Vector3.Distance(new Vector3(0, 0, -6), enemy.transform.position) < 1e-4f);
+    }
+}
