@@ -8,6 +8,16 @@ public class Program
     public static T Add<T>(string name) where T : Component, new()
         => new GameObject(name) { audio = new AudioSource { clip = new AudioClip() } }.AddComponent<T>();
 
+    // Places PlayerOne, then a nightmare that gets Awake and Start.
+    public static nightmare Spawn(Vector3 player)
+    {
+        new GameObject("Player") { tag = "PlayerOne" }.transform.position = player;
+        var enemy = Add<nightmare>("Nightmare");
+        enemy.Awake();
+        enemy.Start();
+        return enemy;
+    }
+
     public static void Main()
     {
         foreach (var s in new Component[] { Add<StartButton>("ButtonStart"), Add<HelpScript>("ButtonHelp"), Add<SkullSound>("Skull"), Add<ExitButton>("ButtonExit") })
@@ -17,10 +27,7 @@ public class Program
             Console.WriteLine($"{s.name}: sound {s.audio.isPlaying}, level {Application.loadedLevelName}, quit {Application.quit}");
         }
 
-        new GameObject("Player") { tag = "PlayerOne" }.transform.position = new Vector3(6, 0, -6);
-        var enemy = Add<nightmare>("Nightmare");
-        enemy.Awake();
-        enemy.Start();
+        var enemy = Spawn(new Vector3(6, 0, -6));
         Time.deltaTime = 0.5f;
         for (int i = 0; i < 4; i++)
         {

@@ -32,10 +32,7 @@ public class JobTests
     [Fact]
     public void NightmareTurnsToPlayerOneAndWalksAtMoveSpeed()
     {
-        new GameObject("Player") { tag = "PlayerOne" }.transform.position = new Vector3(0, 0, -20);
-        var enemy = Add<nightmare>("Nightmare");
-        enemy.Awake();
-        enemy.Start();
+        var enemy = Spawn(new Vector3(0, 0, -20));
         // Turns fully (t clamped to 1), walks 1.5 units a frame.
         Time.deltaTime = 0.5f;
         for (int i = 0; i < 4; i++)
