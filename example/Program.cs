@@ -1,4 +1,4 @@
-// The engine's part for the scripts in src/: builds objects, sends messages, prints what came of them.
+// Does the engine's part: builds objects, sends messages, prints results.
 using System;
 using System.Numerics;
 using UnityEngine;
@@ -6,9 +6,8 @@ using UnityEngine;
 public class Program
 {
     public static T Add<T>(string name) where T : Component, new()
-        => new GameObject(name) { audio = new AudioSource { clip = new AudioClip() } }.AddComponent<T>();
+        => new GameObject(name) { audio = new AudioSource() }.AddComponent<T>();
 
-    // Places PlayerOne, then a nightmare that gets Awake and Start.
     public static nightmare Spawn(Vector3 player)
     {
         new GameObject("Player") { tag = "PlayerOne" }.transform.position = player;
@@ -18,9 +17,11 @@ public class Program
         return enemy;
     }
 
+    public static Component[] Menu() => new Component[] { Add<StartButton>("ButtonStart"), Add<HelpScript>("ButtonHelp"), Add<SkullSound>("Skull"), Add<ExitButton>("ButtonExit") };
+
     public static void Main()
     {
-        foreach (var s in new Component[] { Add<StartButton>("ButtonStart"), Add<HelpScript>("ButtonHelp"), Add<SkullSound>("Skull"), Add<ExitButton>("ButtonExit") })
+        foreach (var s in Menu())
         {
             foreach (var m in new[] { "OnMouseOver", "OnMouseDown" })
                 s.GetType().GetMethod(m)?.Invoke(s, null);

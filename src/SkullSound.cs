@@ -7,10 +7,11 @@ public class SkullSound : MonoBehaviour
     public AudioClip sunlaugh;
 
     /// <summary>
-    /// Plays this object's AudioSource every frame the cursor stays over it.
+    /// Plays this object's AudioSource under the cursor, unless already playing.
     /// </summary>
     public void OnMouseOver()
     {
-        audio.Play();
+        if (!audio.isPlaying)
+            audio.Play();
     }
 }

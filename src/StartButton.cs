@@ -11,7 +11,8 @@ public class StartButton : MonoBehaviour
     /// </summary>
     public void OnMouseOver()
     {
-        audio.Play();
+        if (!audio.isPlaying)
+            audio.Play();
     }
 
     public void OnMouseDown()

@@ -12,11 +12,7 @@ public class GameObject
     public Transform transform = new();
     public AudioSource audio;
 
-    public GameObject(string name)
-    {
-        this.name = name;
-        all.Add(this);
-    }
+    public GameObject(string name) { this.name = name; all.Add(this); }
 
     public T AddComponent<T>() where T : Component, new() => new T { gameObject = this };
 
@@ -37,10 +33,11 @@ public class AudioClip { }
 
 public class AudioSource
 {
-    public AudioClip clip;
     public bool isPlaying;
+    public float time;
 
-    public void Play() => isPlaying |= clip != null;
+    // Restarts a playing clip.
+    public void Play() => (isPlaying, time) = (true, 0);
 }
 
 public class Transform

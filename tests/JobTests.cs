@@ -6,11 +6,15 @@ using static Program;
 public class JobTests
 {
     [Fact]
-    public void SkullLaughsUnderTheCursor()
+    public void SoundsPlayThroughUnderTheCursor()
     {
-        var skull = Add<SkullSound>("Skull");
-        skull.OnMouseOver();
-        Assert.True(skull.audio.isPlaying);
+        foreach (dynamic s in Menu())
+        {
+            s.OnMouseOver();
+            s.audio.time = 1;
+            s.OnMouseOver();
+            Assert.True(s.audio.isPlaying && s.audio.time == 1);
+        }
     }
 
     [Fact]
@@ -33,7 +37,7 @@ public class JobTests
     public void NightmareTurnsToPlayerOneAndWalksAtMoveSpeed()
     {
         var enemy = Spawn(new Vector3(0, 0, -20));
-        // Turns fully (t clamped to 1), walks 1.5 units a frame.
+        // t clamps to 1; walks 1.5 a frame.
         Time.deltaTime = 0.5f;
         for (int i = 0; i < 4; i++)
             enemy.Update();
