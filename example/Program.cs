@@ -17,7 +17,7 @@ public class Program
         return enemy;
     }
 
-    public static Component[] Menu() => new Component[] { Add<StartButton>("ButtonStart"), Add<HelpScript>("ButtonHelp"), Add<SkullSound>("Skull"), Add<ExitButton>("ButtonExit") };
+    public static Component[] Menu() => [Add<StartButton>("ButtonStart"), Add<HelpScript>("ButtonHelp"), Add<SkullSound>("Skull"), Add<ExitButton>("ButtonExit")];
 
     public static void Main()
     {

@@ -34,7 +34,7 @@ public class nightmare : MonoBehaviour
             Quaternion.LookRotation(target.position - myTransform.position),
             rotationSpeed*Time.deltaTime);
 
-        // Advances 3 units per second along the current facing.
+        // Advances moveSpeed units per second along the current facing.
         myTransform.position = myTransform.position + myTransform.forward*moveSpeed*Time.deltaTime;
     }
 }
